@@ -33,7 +33,7 @@ public class InterstitialAdsManager : MonoBehaviour {
     }
 
     /// <summary>
-    /// When no provider is ready, nothing is shown and the callback is never run.
+    /// When no provider is ready, nothing is shown and the callback runs at once.
     /// </summary>
     public static void ShowInterstitial(Action callback) {
 
@@ -47,6 +47,7 @@ public class InterstitialAdsManager : MonoBehaviour {
             return;
 
         }
+        callback();
     }
 
 }

@@ -1,0 +1,9 @@
+using System;
+
+public interface IInterstitialAds {
+
+    bool CanShow();
+
+    void Show(Action callback);
+
+}
